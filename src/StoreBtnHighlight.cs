@@ -1,0 +1,37 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class StoreBtnHighlight : MonoBehaviour
+{
+    public List<GameObject> mlist_Btns;
+
+    private int _rnd;
+
+    void OnEnable()
+    {
+        // Walks backward so removing an inactive button doesn't skip the next one; removal is
+        // permanent, so a button hidden once never returns to the pool.
+        for (int i = mlist_Btns.Count - 1; i >= 0; i--)
+        {
+            if (!mlist_Btns[i].activeInHierarchy)
+            {
+                mlist_Btns.Remove(mlist_Btns[i]);
+            }
+        }
+        // Integer Range excludes the max, giving a valid index; with an empty list this yields 0
+        // and the indexing below throws.
+        _rnd = Random.Range(0, mlist_Btns.Count);
+        Debug.Log(" Rand Btn :::: " + _rnd);
+
+        iTween.ScaleTo(mlist_Btns[_rnd].gameObject, iTween.Hash("x", 0.75, "y", 0.75, "time", 0.25,
+          "easetype", iTween.EaseType.spring,
+          "looptype", iTween.LoopType.pingPong));
+    }
+
+    void OnDisable()
+    {
+        iTween.Stop(mlist_Btns[_rnd].gameObject);
+        // Stopping leaves the scale mid-pulse, so it is reset to one.
+        mlist_Btns[_rnd].gameObject.transform.localScale = Vector3.one;
+    }
+}
