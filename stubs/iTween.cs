@@ -1,4 +1,4 @@
-// Stand-in for iTween: with no frames to tween over, ScaleTo sets at once the scale it pulses to.
+// Stand-in for iTween: ScaleTo sets the pulse's scale at once.
 using System;
 using UnityEngine;
 public class iTween
