@@ -1,8 +1,9 @@
-// Does Unity's part: makes a store screen, then calls OnEnable and OnDisable on it.
+// Does Unity's part: makes store screens, then calls OnEnable and OnDisable on each.
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
-var screen = new StoreBtnHighlight { mlist_Btns = [new(), new() { activeInHierarchy = false }, new()] };
+foreach (var screen in new StoreBtnHighlight[] { new() { mlist_Btns = [new() { activeInHierarchy = false }] },
+    new() { mlist_Btns = [new(), new() { activeInHierarchy = false }, new()] } })
 foreach (var name in new[] { "OnEnable", "OnDisable" })
 {
     screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);

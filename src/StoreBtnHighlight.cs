@@ -18,8 +18,7 @@ public class StoreBtnHighlight : MonoBehaviour
                 mlist_Btns.Remove(mlist_Btns[i]);
             }
         }
-        // Integer Range excludes the max, giving a valid index; with an empty list this yields 0
-        // and the indexing below throws.
+        if (mlist_Btns.Count == 0) return;
         _rnd = Random.Range(0, mlist_Btns.Count);
         Debug.Log(" Rand Btn :::: " + _rnd);
 
@@ -30,6 +29,7 @@ public class StoreBtnHighlight : MonoBehaviour
 
     void OnDisable()
     {
+        if (_rnd >= mlist_Btns.Count) return;
         iTween.Stop(mlist_Btns[_rnd].gameObject);
         // Stopping leaves the scale mid-pulse, so it is reset to one.
         mlist_Btns[_rnd].gameObject.transform.localScale = Vector3.one;
