@@ -5,7 +5,7 @@ public class StoreBtnHighlight : MonoBehaviour
 {
     public List<GameObject> mlist_Btns;
 
-    private int _rnd;
+    private int _pick;
 
     void OnEnable()
     {
@@ -19,19 +19,19 @@ public class StoreBtnHighlight : MonoBehaviour
             }
         }
         if (mlist_Btns.Count == 0) return;
-        _rnd = Random.Range(0, mlist_Btns.Count);
-        Debug.Log(" Rand Btn :::: " + _rnd);
+        _pick = Random.Range(0, mlist_Btns.Count);
+        Debug.Log(" Rand Btn :::: " + _pick);
 
-        iTween.ScaleTo(mlist_Btns[_rnd].gameObject, iTween.Hash("x", 0.75, "y", 0.75, "time", 0.25,
+        iTween.ScaleTo(mlist_Btns[_pick].gameObject, iTween.Hash("x", 0.75, "y", 0.75, "time", 0.25,
           "easetype", iTween.EaseType.spring,
           "looptype", iTween.LoopType.pingPong));
     }
 
     void OnDisable()
     {
-        if (_rnd >= mlist_Btns.Count) return;
-        iTween.Stop(mlist_Btns[_rnd].gameObject);
+        if (_pick >= mlist_Btns.Count) return;
+        iTween.Stop(mlist_Btns[_pick].gameObject);
         // Stopping leaves the scale mid-pulse, so it is reset to one.
-        mlist_Btns[_rnd].gameObject.transform.localScale = Vector3.one;
+        mlist_Btns[_pick].gameObject.transform.localScale = Vector3.one;
     }
 }
